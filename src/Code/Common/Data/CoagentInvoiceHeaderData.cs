@@ -1,0 +1,52 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Runtime.Serialization;
+
+namespace DormeVan.Common.Data
+{
+    [Serializable()]
+    [DesignerCategory("Code")]
+    public class CoagentInvoiceHeaderData : DataSet
+    {
+        #region COAGENTINVOICEHEADER_TABLE CONST
+        public const string COAGENTINVOICEHEADER_TABLE = "CoagentInvoiceHeader";
+        public const string COAGENTINVOICEHEADERID_FIELD = "CoagentInvoiceHeaderID";
+        public const string COAGENTID_FIELD = "CoagentID";
+        public const string INVOICEHEADER_FIELD = "InvoiceHeader";
+        public const string MEMO_FIELD = "Memo";
+        #endregion
+
+        #region Constructors and Destructors
+
+        public CoagentInvoiceHeaderData(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        public CoagentInvoiceHeaderData()
+            : base()
+        {
+            BuildDataTables();
+        }
+
+        #endregion
+
+        #region Build Dataset and tables
+        private void BuildDataTables()
+        {
+            //table CoagentInvoiceHeader
+            DataTable dtime = new DataTable(COAGENTINVOICEHEADER_TABLE);
+            DataColumnCollection dtimeColumns = dtime.Columns;
+
+            dtimeColumns.Add(COAGENTINVOICEHEADERID_FIELD, typeof(string));
+            dtimeColumns.Add(COAGENTID_FIELD, typeof(string));
+            dtimeColumns.Add(INVOICEHEADER_FIELD, typeof(string));
+            dtimeColumns.Add(MEMO_FIELD, typeof(string));
+
+            Tables.Add(dtime);
+
+        }
+        #endregion
+
+    }
+}
