@@ -928,6 +928,7 @@ namespace DormeVan.Common.Data
 			cols.Add(CONSOLID_FIELD, typeof(string));
 			cols.Add(BUSITYPEID_FIELD, typeof(string));
 			cols.Add(ACCOUNTDESC_FIELD, typeof(string));
+			cols.Add(REFERENCENO_FIELD, typeof(string));
 			cols.Add(SO_FIELD, typeof(string));
 			cols.Add(ETD_FIELD, typeof(System.DateTime));
 			cols.Add(ETA_FIELD, typeof(System.DateTime));

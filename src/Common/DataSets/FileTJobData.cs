@@ -2,6 +2,7 @@ namespace DormeVan.Common.Data
 {
     using System; 
     using System.Data;
+    using System.Runtime.Serialization;
     using System.ComponentModel;
     
     [Serializable()]
@@ -65,6 +66,10 @@ namespace DormeVan.Common.Data
         public const string PRINTDATE_FIELD = "PrintDate"; 
         
         
+        public FileTJobData(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
         public FileTJobData()
         {
             BuildDataTables();

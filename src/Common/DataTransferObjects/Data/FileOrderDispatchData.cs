@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Runtime.Serialization;
 
 namespace DormeVan.Common.Data
 {
@@ -112,6 +113,10 @@ namespace DormeVan.Common.Data
         public const string OPERATORMSN_FIELD = "OperatorMsn";
 
         public const string PRINTDATE_FIELD = "PrintDate";
+
+        public FileOrderDispatchData(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
 
         public FileOrderDispatchData()
         {

@@ -236,6 +236,7 @@ namespace DormeVan.Common.Data {
             _FileColumns.Add(FACTORYMOBILE3_FIELD, typeof(string));
             _FileColumns.Add(FACTORYMEMO3_FIELD, typeof(string));
             _FileColumns.Add(OTHERPICKINFO_FIELD, typeof(string));
+            _FileColumns.Add(COMPANYNAME_FIELD, typeof(string));
             _FileColumns.Add(BRANCHSHORT_FIELD, typeof(string));
             _FileColumns.Add(BRANCHNAME_FIELD, typeof(string));
             _FileColumns.Add(BRANCHNAMEEN_FIELD, typeof(string));

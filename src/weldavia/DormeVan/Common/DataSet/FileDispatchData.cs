@@ -314,7 +314,7 @@ namespace DormeVan.Common.Data
       clnFileDispatch.Add(CLOSESITE_FIELD, typeof(string));
       clnFileDispatch.Add(TRANSFERSITE_FIELD, typeof(string));
       clnFileDispatch.Add(GOODSNAME_FIELD, typeof(string));
-
+      clnFileDispatch.Add(COMPANYNAME_FIELD, typeof(string));
       clnFileDispatch.Add(BRANCHSHORT_FIELD, typeof(string));
       clnFileDispatch.Add(BRANCHNAME_FIELD, typeof(string));
       clnFileDispatch.Add(BRANCHNAMEEN_FIELD, typeof(string));
