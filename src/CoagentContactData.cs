@@ -42,22 +42,22 @@ namespace DormeVan.Common.Data
         private void BuildDataTables()
         {
             //table CoagentContact
-            DataTable dtime = new DataTable(COAGENTCONTACT_TABLE);
-            DataColumnCollection dtimeColumns = dtime.Columns;
+            DataTable table = new DataTable(COAGENTCONTACT_TABLE);
+            DataColumnCollection columns = table.Columns;
 
-            dtimeColumns.Add(COAGENTCONTACTID_FIELD, typeof(string));
-            dtimeColumns.Add(COAGENTID_FIELD, typeof(string));
-            dtimeColumns.Add(ISDEFAULT_FIELD, typeof(bool));
-            dtimeColumns.Add(FUNCDESC_FIELD, typeof(string));
-            dtimeColumns.Add(CONTACTNAME_FIELD, typeof(string));
-            dtimeColumns.Add(CONTACTPHONE_FIELD, typeof(string));
-            dtimeColumns.Add(CONTACTFAX_FIELD, typeof(string));
-            dtimeColumns.Add(CONTACTMOBILE_FIELD, typeof(string));
-            dtimeColumns.Add(CONTACTEMAIL_FIELD, typeof(string));
-            dtimeColumns.Add(CONTACTMSN_FIELD, typeof(string));
-            dtimeColumns.Add(MEMO_FIELD, typeof(string));
+            columns.Add(COAGENTCONTACTID_FIELD, typeof(string));
+            columns.Add(COAGENTID_FIELD, typeof(string));
+            columns.Add(ISDEFAULT_FIELD, typeof(bool));
+            columns.Add(FUNCDESC_FIELD, typeof(string));
+            columns.Add(CONTACTNAME_FIELD, typeof(string));
+            columns.Add(CONTACTPHONE_FIELD, typeof(string));
+            columns.Add(CONTACTFAX_FIELD, typeof(string));
+            columns.Add(CONTACTMOBILE_FIELD, typeof(string));
+            columns.Add(CONTACTEMAIL_FIELD, typeof(string));
+            columns.Add(CONTACTMSN_FIELD, typeof(string));
+            columns.Add(MEMO_FIELD, typeof(string));
 
-            Tables.Add(dtime);
+            Tables.Add(table);
 
         }
         #endregion

@@ -42,22 +42,22 @@ namespace DormeVan.Common.Data
         private void BuildDataTables()
         {
             //table CoagentFactory
-            DataTable dtime = new DataTable(COAGENTFACTORY_TABLE);
-            DataColumnCollection dtimeColumns = dtime.Columns;
+            DataTable table = new DataTable(COAGENTFACTORY_TABLE);
+            DataColumnCollection columns = table.Columns;
 
-            dtimeColumns.Add(COAGENTFACTORYID_FIELD, typeof(string));
-            dtimeColumns.Add(COAGENTID_FIELD, typeof(string));
-            dtimeColumns.Add(FACTORYNAME_FIELD, typeof(string));
-            dtimeColumns.Add(FACTORYADDRESS_FIELD, typeof(string));
-            dtimeColumns.Add(CONTACTNAME_FIELD, typeof(string));
-            dtimeColumns.Add(CONTACTPHONE_FIELD, typeof(string));
-            dtimeColumns.Add(CONTACTMOBILE_FIELD, typeof(string));
-            dtimeColumns.Add(CONTACTFAX_FIELD, typeof(string));
-            dtimeColumns.Add(CONTACTEMAIL_FIELD, typeof(string));
-            dtimeColumns.Add(CONTACTMSN_FIELD, typeof(string));
-            dtimeColumns.Add(MEMO_FIELD, typeof(string));
+            columns.Add(COAGENTFACTORYID_FIELD, typeof(string));
+            columns.Add(COAGENTID_FIELD, typeof(string));
+            columns.Add(FACTORYNAME_FIELD, typeof(string));
+            columns.Add(FACTORYADDRESS_FIELD, typeof(string));
+            columns.Add(CONTACTNAME_FIELD, typeof(string));
+            columns.Add(CONTACTPHONE_FIELD, typeof(string));
+            columns.Add(CONTACTMOBILE_FIELD, typeof(string));
+            columns.Add(CONTACTFAX_FIELD, typeof(string));
+            columns.Add(CONTACTEMAIL_FIELD, typeof(string));
+            columns.Add(CONTACTMSN_FIELD, typeof(string));
+            columns.Add(MEMO_FIELD, typeof(string));
 
-            Tables.Add(dtime);
+            Tables.Add(table);
 
         }
         #endregion

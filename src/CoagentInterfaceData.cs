@@ -38,18 +38,18 @@ namespace DormeVan.Common.Data
         private void BuildDataTables()
         {
             //table CoagentInterface
-            DataTable dtime = new DataTable(COAGENTINTERFACE_TABLE);
-            DataColumnCollection dtimeColumns = dtime.Columns;
+            DataTable table = new DataTable(COAGENTINTERFACE_TABLE);
+            DataColumnCollection columns = table.Columns;
 
-            dtimeColumns.Add(COAGENTINTERFACEID_FIELD, typeof(string));
-            dtimeColumns.Add(COAGENTID_FIELD, typeof(string));
-            dtimeColumns.Add(INTERFACETYPEID_FIELD, typeof(string));
-            dtimeColumns.Add(INTERFACEURL_FIELD, typeof(string));
-            dtimeColumns.Add(INTERFACEAPPLYSN_FIELD, typeof(string));
-            dtimeColumns.Add(INTERFACESTATUSID_FIELD, typeof(string));
-            dtimeColumns.Add(MEMO_FIELD, typeof(string));
+            columns.Add(COAGENTINTERFACEID_FIELD, typeof(string));
+            columns.Add(COAGENTID_FIELD, typeof(string));
+            columns.Add(INTERFACETYPEID_FIELD, typeof(string));
+            columns.Add(INTERFACEURL_FIELD, typeof(string));
+            columns.Add(INTERFACEAPPLYSN_FIELD, typeof(string));
+            columns.Add(INTERFACESTATUSID_FIELD, typeof(string));
+            columns.Add(MEMO_FIELD, typeof(string));
 
-            Tables.Add(dtime);
+            Tables.Add(table);
 
         }
         #endregion

@@ -35,15 +35,15 @@ namespace DormeVan.Common.Data
         private void BuildDataTables()
         {
             //table CoagentInvoiceHeader
-            DataTable dtime = new DataTable(COAGENTINVOICEHEADER_TABLE);
-            DataColumnCollection dtimeColumns = dtime.Columns;
+            DataTable table = new DataTable(COAGENTINVOICEHEADER_TABLE);
+            DataColumnCollection columns = table.Columns;
 
-            dtimeColumns.Add(COAGENTINVOICEHEADERID_FIELD, typeof(string));
-            dtimeColumns.Add(COAGENTID_FIELD, typeof(string));
-            dtimeColumns.Add(INVOICEHEADER_FIELD, typeof(string));
-            dtimeColumns.Add(MEMO_FIELD, typeof(string));
+            columns.Add(COAGENTINVOICEHEADERID_FIELD, typeof(string));
+            columns.Add(COAGENTID_FIELD, typeof(string));
+            columns.Add(INVOICEHEADER_FIELD, typeof(string));
+            columns.Add(MEMO_FIELD, typeof(string));
 
-            Tables.Add(dtime);
+            Tables.Add(table);
 
         }
         #endregion

@@ -35,15 +35,15 @@ namespace DormeVan.Common.Data
         private void BuildDataTables()
         {
             //table CoagentPort
-            DataTable dtime = new DataTable(COAGENTPORT_TABLE);
-            DataColumnCollection dtimeColumns = dtime.Columns;
+            DataTable table = new DataTable(COAGENTPORT_TABLE);
+            DataColumnCollection columns = table.Columns;
 
-            dtimeColumns.Add(COAGENTPORTID_FIELD, typeof(string));
-            dtimeColumns.Add(COAGENTID_FIELD, typeof(string));
-            dtimeColumns.Add(PORTID_FIELD, typeof(string));
-            dtimeColumns.Add(MEMO_FIELD, typeof(string));
+            columns.Add(COAGENTPORTID_FIELD, typeof(string));
+            columns.Add(COAGENTID_FIELD, typeof(string));
+            columns.Add(PORTID_FIELD, typeof(string));
+            columns.Add(MEMO_FIELD, typeof(string));
 
-            Tables.Add(dtime);
+            Tables.Add(table);
 
         }
         #endregion

@@ -35,15 +35,15 @@ namespace DormeVan.Common.Data
         private void BuildDataTables()
         {
             //table CoagentSales
-            DataTable dtime = new DataTable(COAGENTSALES_TABLE);
-            DataColumnCollection dtimeColumns = dtime.Columns;
+            DataTable table = new DataTable(COAGENTSALES_TABLE);
+            DataColumnCollection columns = table.Columns;
 
-            dtimeColumns.Add(COAGENTSALESID_FIELD, typeof(string));
-            dtimeColumns.Add(SALESID_FIELD, typeof(string));
-            dtimeColumns.Add(COAGENTID_FIELD, typeof(string));
-            dtimeColumns.Add(MEMO_FIELD, typeof(string));
+            columns.Add(COAGENTSALESID_FIELD, typeof(string));
+            columns.Add(SALESID_FIELD, typeof(string));
+            columns.Add(COAGENTID_FIELD, typeof(string));
+            columns.Add(MEMO_FIELD, typeof(string));
 
-            Tables.Add(dtime);
+            Tables.Add(table);
 
         }
         #endregion

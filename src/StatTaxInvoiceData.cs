@@ -43,26 +43,26 @@ namespace DormeVan.Common.Data
 		private void BuildDataTables()
 		{
 			DataTable tableOfStatTaxInvoice=new DataTable(STATTAXINVOICE_TABLE);
-            DataColumnCollection sapcsOfStatTaxInvoice=tableOfStatTaxInvoice.Columns;
+            DataColumnCollection columnsOfStatTaxInvoice=tableOfStatTaxInvoice.Columns;
 			#region Compose DataTable StatTaxInvoice
-			sapcsOfStatTaxInvoice.Add(TAXINVOICEID_FIELD,typeof(string));
-			sapcsOfStatTaxInvoice.Add(COAGENTID_FIELD,typeof(string));
-			sapcsOfStatTaxInvoice.Add(MONEYTYPEID_FIELD,typeof(string));
-			sapcsOfStatTaxInvoice.Add(AMOUNT_FIELD,typeof(decimal));
-			sapcsOfStatTaxInvoice.Add(TAXINVOICETYPEID_FIELD,typeof(string));
-			sapcsOfStatTaxInvoice.Add(JOBIDINFO_FIELD,typeof(string));
-			sapcsOfStatTaxInvoice.Add(INVOICENOINFO_FIELD,typeof(string));
-			sapcsOfStatTaxInvoice.Add(TAXINVOICENO_FIELD,typeof(string));
-			sapcsOfStatTaxInvoice.Add(PAYER_FIELD,typeof(string));
-			sapcsOfStatTaxInvoice.Add(TEMPLATEID_FIELD,typeof(string));
-			sapcsOfStatTaxInvoice.Add(BRANCHID_FIELD,typeof(string));
-			sapcsOfStatTaxInvoice.Add(CREATOR_FIELD,typeof(string));
-			sapcsOfStatTaxInvoice.Add(ISSUEDDATE_FIELD,typeof(System.DateTime));
-			sapcsOfStatTaxInvoice.Add(TAXINVOICESTATUSID_FIELD,typeof(string));
-			sapcsOfStatTaxInvoice.Add(FUNDSUMRMB_FIELD,typeof(decimal));
-			sapcsOfStatTaxInvoice.Add(TAXINVOICEFUNDSTATUS_FIELD,typeof(string));
-			sapcsOfStatTaxInvoice.Add(FUNDDATE_FIELD,typeof(string));
-			sapcsOfStatTaxInvoice.Add(MEMO_FIELD,typeof(string));
+			columnsOfStatTaxInvoice.Add(TAXINVOICEID_FIELD,typeof(string));
+			columnsOfStatTaxInvoice.Add(COAGENTID_FIELD,typeof(string));
+			columnsOfStatTaxInvoice.Add(MONEYTYPEID_FIELD,typeof(string));
+			columnsOfStatTaxInvoice.Add(AMOUNT_FIELD,typeof(decimal));
+			columnsOfStatTaxInvoice.Add(TAXINVOICETYPEID_FIELD,typeof(string));
+			columnsOfStatTaxInvoice.Add(JOBIDINFO_FIELD,typeof(string));
+			columnsOfStatTaxInvoice.Add(INVOICENOINFO_FIELD,typeof(string));
+			columnsOfStatTaxInvoice.Add(TAXINVOICENO_FIELD,typeof(string));
+			columnsOfStatTaxInvoice.Add(PAYER_FIELD,typeof(string));
+			columnsOfStatTaxInvoice.Add(TEMPLATEID_FIELD,typeof(string));
+			columnsOfStatTaxInvoice.Add(BRANCHID_FIELD,typeof(string));
+			columnsOfStatTaxInvoice.Add(CREATOR_FIELD,typeof(string));
+			columnsOfStatTaxInvoice.Add(ISSUEDDATE_FIELD,typeof(System.DateTime));
+			columnsOfStatTaxInvoice.Add(TAXINVOICESTATUSID_FIELD,typeof(string));
+			columnsOfStatTaxInvoice.Add(FUNDSUMRMB_FIELD,typeof(decimal));
+			columnsOfStatTaxInvoice.Add(TAXINVOICEFUNDSTATUS_FIELD,typeof(string));
+			columnsOfStatTaxInvoice.Add(FUNDDATE_FIELD,typeof(string));
+			columnsOfStatTaxInvoice.Add(MEMO_FIELD,typeof(string));
 			#endregion
 			this.Tables.Add(tableOfStatTaxInvoice);
 		}

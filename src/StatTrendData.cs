@@ -26,9 +26,9 @@ namespace DormeVan.Common.Data
 		private void BuildDataTables()
 		{
 			DataTable tableOfStatTrend=new DataTable(STATTREND_TABLE);
-            DataColumnCollection sapcsOfStatTrend=tableOfStatTrend.Columns;
+            DataColumnCollection columnsOfStatTrend=tableOfStatTrend.Columns;
 			#region Compose DataTable StatTrend
-			sapcsOfStatTrend.Add(STATNAME_FIELD,typeof(string));
+			columnsOfStatTrend.Add(STATNAME_FIELD,typeof(string));
 			#endregion
 			this.Tables.Add(tableOfStatTrend);
 		}

@@ -124,11 +124,11 @@ namespace DormeVan.Common.Data
 		private void BuildDataTables()
 		{
 			DataTable tableOfSysParm=new DataTable(SYSPARM_TABLE);
-            DataColumnCollection sapcsOfSysParm=tableOfSysParm.Columns;
+            DataColumnCollection columnsOfSysParm=tableOfSysParm.Columns;
 			#region Compose DataTable SysParm
-			sapcsOfSysParm.Add(SYSPARMID_FIELD,typeof(string));
-			sapcsOfSysParm.Add(SYSPARMVALUE_FIELD,typeof(string));
-			sapcsOfSysParm.Add(MEMO_FIELD,typeof(string));
+			columnsOfSysParm.Add(SYSPARMID_FIELD,typeof(string));
+			columnsOfSysParm.Add(SYSPARMVALUE_FIELD,typeof(string));
+			columnsOfSysParm.Add(MEMO_FIELD,typeof(string));
 			#endregion
 			this.Tables.Add(tableOfSysParm);
 		}

@@ -40,23 +40,23 @@ namespace DormeVan.Common.Data
 		private void BuildDataTables()
 		{
 			DataTable tableOfTJobBalance=new DataTable(TJOBBALANCE_TABLE);
-            DataColumnCollection sapcsOfTJobBalance=tableOfTJobBalance.Columns;
+            DataColumnCollection columnsOfTJobBalance=tableOfTJobBalance.Columns;
 			#region Compose DataTable TJobBalance
-			sapcsOfTJobBalance.Add(TJOBBALANCEID_FIELD,typeof(string));
-			sapcsOfTJobBalance.Add(TJOBID_FIELD,typeof(string));
-			sapcsOfTJobBalance.Add(BALANCEDIRECTIONID_FIELD,typeof(string));
-			sapcsOfTJobBalance.Add(COAGENTID_FIELD,typeof(string));
-			sapcsOfTJobBalance.Add(TFEETYPEID_FIELD,typeof(string));
-			sapcsOfTJobBalance.Add(MONEYTYPEID_FIELD,typeof(string));
-			sapcsOfTJobBalance.Add(AMOUNT_FIELD,typeof(decimal));
-			sapcsOfTJobBalance.Add(ACCOUNTID_FIELD,typeof(string));
-			sapcsOfTJobBalance.Add(BRANCHID_FIELD,typeof(string));
-			sapcsOfTJobBalance.Add(CREATEID_FIELD,typeof(string));
-			sapcsOfTJobBalance.Add(CREATETIME_FIELD,typeof(System.DateTime));
-			sapcsOfTJobBalance.Add(UPDATEID_FIELD,typeof(string));
-			sapcsOfTJobBalance.Add(UPDATETIME_FIELD,typeof(System.DateTime));
-			sapcsOfTJobBalance.Add(BALANCESTATUSID_FIELD,typeof(string));
-			sapcsOfTJobBalance.Add(MEMO_FIELD,typeof(string));
+			columnsOfTJobBalance.Add(TJOBBALANCEID_FIELD,typeof(string));
+			columnsOfTJobBalance.Add(TJOBID_FIELD,typeof(string));
+			columnsOfTJobBalance.Add(BALANCEDIRECTIONID_FIELD,typeof(string));
+			columnsOfTJobBalance.Add(COAGENTID_FIELD,typeof(string));
+			columnsOfTJobBalance.Add(TFEETYPEID_FIELD,typeof(string));
+			columnsOfTJobBalance.Add(MONEYTYPEID_FIELD,typeof(string));
+			columnsOfTJobBalance.Add(AMOUNT_FIELD,typeof(decimal));
+			columnsOfTJobBalance.Add(ACCOUNTID_FIELD,typeof(string));
+			columnsOfTJobBalance.Add(BRANCHID_FIELD,typeof(string));
+			columnsOfTJobBalance.Add(CREATEID_FIELD,typeof(string));
+			columnsOfTJobBalance.Add(CREATETIME_FIELD,typeof(System.DateTime));
+			columnsOfTJobBalance.Add(UPDATEID_FIELD,typeof(string));
+			columnsOfTJobBalance.Add(UPDATETIME_FIELD,typeof(System.DateTime));
+			columnsOfTJobBalance.Add(BALANCESTATUSID_FIELD,typeof(string));
+			columnsOfTJobBalance.Add(MEMO_FIELD,typeof(string));
 			#endregion
 			this.Tables.Add(tableOfTJobBalance);
 		}

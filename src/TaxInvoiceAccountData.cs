@@ -29,12 +29,12 @@ namespace DormeVan.Common.Data
 		private void BuildDataTables()
 		{
 			DataTable tableOfTaxInvoiceAccount=new DataTable(TAXINVOICEACCOUNT_TABLE);
-            DataColumnCollection sapcsOfTaxInvoiceAccount=tableOfTaxInvoiceAccount.Columns;
+            DataColumnCollection columnsOfTaxInvoiceAccount=tableOfTaxInvoiceAccount.Columns;
 			#region Compose DataTable TaxInvoiceAccount
-			sapcsOfTaxInvoiceAccount.Add(TAXINVOICEACCOUNTID_FIELD,typeof(string));
-			sapcsOfTaxInvoiceAccount.Add(TAXINVOICEID_FIELD,typeof(string));
-			sapcsOfTaxInvoiceAccount.Add(ACCOUNTID_FIELD,typeof(string));
-			sapcsOfTaxInvoiceAccount.Add(MEMO_FIELD,typeof(string));
+			columnsOfTaxInvoiceAccount.Add(TAXINVOICEACCOUNTID_FIELD,typeof(string));
+			columnsOfTaxInvoiceAccount.Add(TAXINVOICEID_FIELD,typeof(string));
+			columnsOfTaxInvoiceAccount.Add(ACCOUNTID_FIELD,typeof(string));
+			columnsOfTaxInvoiceAccount.Add(MEMO_FIELD,typeof(string));
 			#endregion
 			this.Tables.Add(tableOfTaxInvoiceAccount);
 		}

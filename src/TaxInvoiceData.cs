@@ -49,32 +49,32 @@ namespace DormeVan.Common.Data
 		private void BuildDataTables()
 		{
 			DataTable tableOfTaxInvoice=new DataTable(TAXINVOICE_TABLE);
-            DataColumnCollection sapcsOfTaxInvoice=tableOfTaxInvoice.Columns;
+            DataColumnCollection columnsOfTaxInvoice=tableOfTaxInvoice.Columns;
 			#region Compose DataTable TaxInvoice
-			sapcsOfTaxInvoice.Add(TAXINVOICEID_FIELD,typeof(string));
-			sapcsOfTaxInvoice.Add(COAGENTID_FIELD,typeof(string));
-			sapcsOfTaxInvoice.Add(TAXINVOICETYPEID_FIELD,typeof(string));
-			sapcsOfTaxInvoice.Add(ACCOUNTMONEYTYPEID_FIELD,typeof(string));
-			sapcsOfTaxInvoice.Add(ACCOUNTAMOUNT_FIELD,typeof(decimal));
-			sapcsOfTaxInvoice.Add(MONEYTYPEID_FIELD,typeof(string));
-			sapcsOfTaxInvoice.Add(AMOUNT_FIELD,typeof(decimal));
-			sapcsOfTaxInvoice.Add(DISPLAYMODE_FIELD,typeof(string));
-			sapcsOfTaxInvoice.Add(NOMODE_FIELD,typeof(string));
-			sapcsOfTaxInvoice.Add(ISDISPLAYUNITPRICE_FIELD,typeof(bool));
-			sapcsOfTaxInvoice.Add(ISDISPLAYORIGINAL_FIELD,typeof(bool));
-			sapcsOfTaxInvoice.Add(BRANCHBANKID_FIELD,typeof(string));
-			sapcsOfTaxInvoice.Add(TAXINVOICENO_FIELD,typeof(string));
-			sapcsOfTaxInvoice.Add(PAYER_FIELD,typeof(string));
-			sapcsOfTaxInvoice.Add(TEMPLATEID_FIELD,typeof(string));
-			sapcsOfTaxInvoice.Add(FILECONTENT_FIELD,typeof(byte[]));
-			sapcsOfTaxInvoice.Add(JOBIDINFO_FIELD,typeof(string));
-			sapcsOfTaxInvoice.Add(INVOICENOINFO_FIELD,typeof(string));
-			sapcsOfTaxInvoice.Add(BRANCHID_FIELD,typeof(string));
-			sapcsOfTaxInvoice.Add(ISSUEDDATE_FIELD,typeof(System.DateTime));
-			sapcsOfTaxInvoice.Add(CREATOR_FIELD,typeof(string));
-			sapcsOfTaxInvoice.Add(CREATETIME_FIELD,typeof(System.DateTime));
-			sapcsOfTaxInvoice.Add(TAXINVOICESTATUSID_FIELD,typeof(string));
-			sapcsOfTaxInvoice.Add(MEMO_FIELD,typeof(string));
+			columnsOfTaxInvoice.Add(TAXINVOICEID_FIELD,typeof(string));
+			columnsOfTaxInvoice.Add(COAGENTID_FIELD,typeof(string));
+			columnsOfTaxInvoice.Add(TAXINVOICETYPEID_FIELD,typeof(string));
+			columnsOfTaxInvoice.Add(ACCOUNTMONEYTYPEID_FIELD,typeof(string));
+			columnsOfTaxInvoice.Add(ACCOUNTAMOUNT_FIELD,typeof(decimal));
+			columnsOfTaxInvoice.Add(MONEYTYPEID_FIELD,typeof(string));
+			columnsOfTaxInvoice.Add(AMOUNT_FIELD,typeof(decimal));
+			columnsOfTaxInvoice.Add(DISPLAYMODE_FIELD,typeof(string));
+			columnsOfTaxInvoice.Add(NOMODE_FIELD,typeof(string));
+			columnsOfTaxInvoice.Add(ISDISPLAYUNITPRICE_FIELD,typeof(bool));
+			columnsOfTaxInvoice.Add(ISDISPLAYORIGINAL_FIELD,typeof(bool));
+			columnsOfTaxInvoice.Add(BRANCHBANKID_FIELD,typeof(string));
+			columnsOfTaxInvoice.Add(TAXINVOICENO_FIELD,typeof(string));
+			columnsOfTaxInvoice.Add(PAYER_FIELD,typeof(string));
+			columnsOfTaxInvoice.Add(TEMPLATEID_FIELD,typeof(string));
+			columnsOfTaxInvoice.Add(FILECONTENT_FIELD,typeof(byte[]));
+			columnsOfTaxInvoice.Add(JOBIDINFO_FIELD,typeof(string));
+			columnsOfTaxInvoice.Add(INVOICENOINFO_FIELD,typeof(string));
+			columnsOfTaxInvoice.Add(BRANCHID_FIELD,typeof(string));
+			columnsOfTaxInvoice.Add(ISSUEDDATE_FIELD,typeof(System.DateTime));
+			columnsOfTaxInvoice.Add(CREATOR_FIELD,typeof(string));
+			columnsOfTaxInvoice.Add(CREATETIME_FIELD,typeof(System.DateTime));
+			columnsOfTaxInvoice.Add(TAXINVOICESTATUSID_FIELD,typeof(string));
+			columnsOfTaxInvoice.Add(MEMO_FIELD,typeof(string));
 			#endregion
 			this.Tables.Add(tableOfTaxInvoice);
 		}

@@ -29,12 +29,12 @@ namespace DormeVan.Common.Data
 		private void BuildDataTables()
 		{
 			DataTable tableOfTaxInvoiceJobBalance=new DataTable(TAXINVOICEJOBBALANCE_TABLE);
-            DataColumnCollection sapcsOfTaxInvoiceJobBalance=tableOfTaxInvoiceJobBalance.Columns;
+            DataColumnCollection columnsOfTaxInvoiceJobBalance=tableOfTaxInvoiceJobBalance.Columns;
 			#region Compose DataTable TaxInvoiceJobBalance
-			sapcsOfTaxInvoiceJobBalance.Add(TAXINVOICEJOBBALANCEID_FIELD,typeof(string));
-			sapcsOfTaxInvoiceJobBalance.Add(TAXINVOICEID_FIELD,typeof(string));
-			sapcsOfTaxInvoiceJobBalance.Add(JOBBALANCEID_FIELD,typeof(string));
-			sapcsOfTaxInvoiceJobBalance.Add(MEMO_FIELD,typeof(string));
+			columnsOfTaxInvoiceJobBalance.Add(TAXINVOICEJOBBALANCEID_FIELD,typeof(string));
+			columnsOfTaxInvoiceJobBalance.Add(TAXINVOICEID_FIELD,typeof(string));
+			columnsOfTaxInvoiceJobBalance.Add(JOBBALANCEID_FIELD,typeof(string));
+			columnsOfTaxInvoiceJobBalance.Add(MEMO_FIELD,typeof(string));
 			#endregion
 			this.Tables.Add(tableOfTaxInvoiceJobBalance);
 		}

@@ -34,17 +34,17 @@ namespace DormeVan.Common.Data
 		private void BuildDataTables()
 		{
 			DataTable tableOfTemplate=new DataTable(TEMPLATE_TABLE);
-            DataColumnCollection sapcsOfTemplate=tableOfTemplate.Columns;
+            DataColumnCollection columnsOfTemplate=tableOfTemplate.Columns;
 			#region Compose DataTable Template
-			sapcsOfTemplate.Add(TEMPLATEID_FIELD,typeof(string));
-			sapcsOfTemplate.Add(TEMPLATETYPEID_FIELD,typeof(string));
-			sapcsOfTemplate.Add(SECUOBJID_FIELD,typeof(string));
-			sapcsOfTemplate.Add(ISDEFAULT_FIELD,typeof(bool));
-			sapcsOfTemplate.Add(COAGENTID_FIELD,typeof(string));
-			sapcsOfTemplate.Add(TEMPLATEDESC_FIELD,typeof(string));
-			sapcsOfTemplate.Add(TEMPLATECONTENT_FIELD,typeof(byte[]));
-			sapcsOfTemplate.Add(VERSIONNUMBER_FIELD,typeof(int));
-			sapcsOfTemplate.Add(MEMO_FIELD,typeof(string));
+			columnsOfTemplate.Add(TEMPLATEID_FIELD,typeof(string));
+			columnsOfTemplate.Add(TEMPLATETYPEID_FIELD,typeof(string));
+			columnsOfTemplate.Add(SECUOBJID_FIELD,typeof(string));
+			columnsOfTemplate.Add(ISDEFAULT_FIELD,typeof(bool));
+			columnsOfTemplate.Add(COAGENTID_FIELD,typeof(string));
+			columnsOfTemplate.Add(TEMPLATEDESC_FIELD,typeof(string));
+			columnsOfTemplate.Add(TEMPLATECONTENT_FIELD,typeof(byte[]));
+			columnsOfTemplate.Add(VERSIONNUMBER_FIELD,typeof(int));
+			columnsOfTemplate.Add(MEMO_FIELD,typeof(string));
 			#endregion
 			this.Tables.Add(tableOfTemplate);
 		}

@@ -38,21 +38,21 @@ namespace DormeVan.Common.Data
 		private void BuildDataTables()
 		{
 			DataTable tableOfTemplateScript=new DataTable(TEMPLATESCRIPT_TABLE);
-            DataColumnCollection sapcsOfTemplateScript=tableOfTemplateScript.Columns;
+            DataColumnCollection columnsOfTemplateScript=tableOfTemplateScript.Columns;
 			#region Compose DataTable TemplateScript
-			sapcsOfTemplateScript.Add(TEMPLATESCRIPTID_FIELD,typeof(string));
-			sapcsOfTemplateScript.Add(TEMPLATESCRIPTTYPEID_FIELD,typeof(string));
-			sapcsOfTemplateScript.Add(TEMPLATESCRIPTNAME_FIELD,typeof(string));
-			sapcsOfTemplateScript.Add(TEMPLATESCRIPTDESC_FIELD,typeof(string));
-			sapcsOfTemplateScript.Add(SCRIPT_FIELD,typeof(string));
-			sapcsOfTemplateScript.Add(SQLSPNAME_FIELD,typeof(string));
-			sapcsOfTemplateScript.Add(SCRIPTFILENAME_FIELD,typeof(string));
-			sapcsOfTemplateScript.Add(TARGETFILENAME_FIELD,typeof(string));
-			sapcsOfTemplateScript.Add(ATTRIBUTE1_FIELD,typeof(string));
-			sapcsOfTemplateScript.Add(ATTRIBUTE2_FIELD,typeof(string));
-			sapcsOfTemplateScript.Add(ATTRIBUTE3_FIELD,typeof(string));
-			sapcsOfTemplateScript.Add(ISDEFAULT_FIELD,typeof(bool));
-			sapcsOfTemplateScript.Add(MEMO_FIELD,typeof(string));
+			columnsOfTemplateScript.Add(TEMPLATESCRIPTID_FIELD,typeof(string));
+			columnsOfTemplateScript.Add(TEMPLATESCRIPTTYPEID_FIELD,typeof(string));
+			columnsOfTemplateScript.Add(TEMPLATESCRIPTNAME_FIELD,typeof(string));
+			columnsOfTemplateScript.Add(TEMPLATESCRIPTDESC_FIELD,typeof(string));
+			columnsOfTemplateScript.Add(SCRIPT_FIELD,typeof(string));
+			columnsOfTemplateScript.Add(SQLSPNAME_FIELD,typeof(string));
+			columnsOfTemplateScript.Add(SCRIPTFILENAME_FIELD,typeof(string));
+			columnsOfTemplateScript.Add(TARGETFILENAME_FIELD,typeof(string));
+			columnsOfTemplateScript.Add(ATTRIBUTE1_FIELD,typeof(string));
+			columnsOfTemplateScript.Add(ATTRIBUTE2_FIELD,typeof(string));
+			columnsOfTemplateScript.Add(ATTRIBUTE3_FIELD,typeof(string));
+			columnsOfTemplateScript.Add(ISDEFAULT_FIELD,typeof(bool));
+			columnsOfTemplateScript.Add(MEMO_FIELD,typeof(string));
 			#endregion
 			this.Tables.Add(tableOfTemplateScript);
 		}

@@ -31,14 +31,14 @@ namespace DormeVan.Common.Data
 		private void BuildDataTables()
 		{
 			DataTable tableOfTemplateType=new DataTable(TEMPLATETYPE_TABLE);
-            DataColumnCollection sapcsOfTemplateType=tableOfTemplateType.Columns;
+            DataColumnCollection columnsOfTemplateType=tableOfTemplateType.Columns;
 			#region Compose DataTable TemplateType
-			sapcsOfTemplateType.Add(TEMPLATETYPEID_FIELD,typeof(string));
-			sapcsOfTemplateType.Add(TEMPLATECATALOGID_FIELD,typeof(string));
-			sapcsOfTemplateType.Add(TEMPLATETYPENAME_FIELD,typeof(string));
-			sapcsOfTemplateType.Add(TEMPLATETYPEFILE_FIELD,typeof(string));
-			sapcsOfTemplateType.Add(DATASETCLASS_FIELD,typeof(string));
-			sapcsOfTemplateType.Add(MEMO_FIELD,typeof(string));
+			columnsOfTemplateType.Add(TEMPLATETYPEID_FIELD,typeof(string));
+			columnsOfTemplateType.Add(TEMPLATECATALOGID_FIELD,typeof(string));
+			columnsOfTemplateType.Add(TEMPLATETYPENAME_FIELD,typeof(string));
+			columnsOfTemplateType.Add(TEMPLATETYPEFILE_FIELD,typeof(string));
+			columnsOfTemplateType.Add(DATASETCLASS_FIELD,typeof(string));
+			columnsOfTemplateType.Add(MEMO_FIELD,typeof(string));
 			#endregion
 			this.Tables.Add(tableOfTemplateType);
 		}

@@ -30,13 +30,13 @@ namespace DormeVan.Common.Data
 		private void BuildDataTables()
 		{
 			DataTable tableOfTextTemplate=new DataTable(TEXTTEMPLATE_TABLE);
-            DataColumnCollection sapcsOfTextTemplate=tableOfTextTemplate.Columns;
+            DataColumnCollection columnsOfTextTemplate=tableOfTextTemplate.Columns;
 			#region Compose DataTable TextTemplate
-			sapcsOfTextTemplate.Add(TEXTTEMPLATEID_FIELD,typeof(string));
-			sapcsOfTextTemplate.Add(TEXTTEMPLATENAME_FIELD,typeof(string));
-			sapcsOfTextTemplate.Add(KEYWORDDESC_FIELD,typeof(string));
-			sapcsOfTextTemplate.Add(TEXTTEMPLATEDESC_FIELD,typeof(string));
-			sapcsOfTextTemplate.Add(MEMO_FIELD,typeof(string));
+			columnsOfTextTemplate.Add(TEXTTEMPLATEID_FIELD,typeof(string));
+			columnsOfTextTemplate.Add(TEXTTEMPLATENAME_FIELD,typeof(string));
+			columnsOfTextTemplate.Add(KEYWORDDESC_FIELD,typeof(string));
+			columnsOfTextTemplate.Add(TEXTTEMPLATEDESC_FIELD,typeof(string));
+			columnsOfTextTemplate.Add(MEMO_FIELD,typeof(string));
 			#endregion
 			this.Tables.Add(tableOfTextTemplate);
 		}
