@@ -35,7 +35,7 @@ namespace DormeVan.Common.Data {
 			mainTableCols.Add(ISCODE_FIELD, typeof(bool));
 			mainTableCols.Add(CODETABLENAME_FIELD, typeof(string));
 			mainTableCols.Add(IDCOLUMNNAME_FIELD, typeof(string));
-			mainTableCols.Add("ValueColumnName", typeof(string));
+			mainTableCols.Add(VALUECOLUMNNAME_FIELD, typeof(string));
 			mainTableCols.Add(MEMO_FIELD, typeof(string));
 			this.Tables.Add(mainTable);
 		}

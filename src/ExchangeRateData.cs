@@ -27,13 +27,13 @@ namespace DormeVan.Common.Data {
 		}
 		
 		private void BuildDataTables() {
-			DataTable mainTable = new DataTable("ExchangeRate");
+			DataTable mainTable = new DataTable(EXCHANGERATE_TABLE);
 			DataColumnCollection mainTableCols = mainTable.Columns;
 			mainTableCols.Add(EXCHANGERATEID_FIELD, typeof(string));
 			mainTableCols.Add(EXCHANGEDIRECTIONID_FIELD, typeof(string));
 			mainTableCols.Add(MONEYTYPEID_FIELD, typeof(string));
 			mainTableCols.Add(TARGETMONEYTYPEID_FIELD, typeof(string));
-			mainTableCols.Add("ExchangeRate", typeof(decimal));
+			mainTableCols.Add(EXCHANGERATE_FIELD, typeof(decimal));
 			mainTableCols.Add(EFFTIME_FIELD, typeof(System.DateTime));
 			mainTableCols.Add(EXPTIME_FIELD, typeof(System.DateTime));
 			mainTableCols.Add(UPDATEID_FIELD, typeof(string));
